@@ -1,0 +1,6 @@
+namespace WPFUASCtrl
+{
+    public class MainWindow : System.Windows.Window
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Xunit;
+
+public class HostTests : CHostWPFWnd
+{
+    bool? given;
+
+    protected override void Dispose(bool p) => given = p;
+
+    [Fact]
+    public void ExplicitDisposePassesTrue()
+    {
+        var host = new HostTests();
+        using (host) { }
+        Assert.True(host.given);
+    }
+}
