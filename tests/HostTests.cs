@@ -4,7 +4,7 @@ public class HostTests : CHostWPFWnd
 {
     bool? given;
 
-    protected override void Dispose(bool p) => given = p;
+    protected override void Dispose(bool disposing) => given = disposing;
 
     [Fact]
     public void ExplicitDisposePassesTrue()
